@@ -1,0 +1,4 @@
+namespace TaxEngine {
+    public partial class TaxQCDataRep {
+    }
+}
