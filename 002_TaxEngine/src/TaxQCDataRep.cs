@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+namespace TaxEngine {
 public partial class TaxQCDataRep : global::System.Data.DataSet {
 
     public partial class TP_DDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -323,5 +324,6 @@ public partial class TaxQCDataRep : global::System.Data.DataSet {
             this.textColumn101.MaxLength = 5;
         }
     }
+}
 }
 #pragma warning restore 1591

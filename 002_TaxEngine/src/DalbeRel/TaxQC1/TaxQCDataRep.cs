@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DalbeRel.TaxQC1 {
+namespace TaxEngine {
     
     
     public partial class TaxQCDataRep : global::System.Data.DataSet {

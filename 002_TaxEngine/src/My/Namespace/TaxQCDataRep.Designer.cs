@@ -1,4 +1,4 @@
-namespace My.Namespace
+namespace TaxEngine
 {
     public partial class TaxQCDataRep : global::System.Data.DataSet
     {
