@@ -1644,7 +1644,7 @@ namespace PrintEngine.SELTANIA.RBarcode
                 }
             }
 
-            paintedWidth += width2;
+            paintedWidth += width;
         }
 
         public enum tCompaction
