@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -380,6 +381,11 @@ namespace PrintEngine.SELTANIA.RBarcode
 
 			// one entry only: the encoders add no macro trailer
 			cw = new int[1];
+			if (macroSegment >= 0)
+			{
+				cw = macroControlBlock(graphics == null);
+			}
+
 			if (PDFmode == tCompaction.PDF_TEXT)
 			{
 				encoded = pdfFile417Text(code, cw, code.Length, columns);
@@ -443,6 +449,69 @@ namespace PrintEngine.SELTANIA.RBarcode
 			}
 
 			paintedHeight = topMargin + intNoOfRows * barHeight;
+		}
+
+		/// <summary>
+		/// The Macro PDF417 control block (ISO/IEC 15438) that follows the data of segment
+		/// macroSegment. The dry runs of prepareMacroPDF don't know the segment count yet: they
+		/// keep room for the longest count field and for the last-segment mark, so that no
+		/// segment painted later holds less than they counted.
+		/// </summary>
+		private int[] macroControlBlock(bool dryRun)
+		{
+			List<int> block = new List<int>();
+			block.Add(928);
+			block.AddRange((int[])toBase900(macroSegment.ToString("00000")));
+			if (macroFileId != null)
+			{
+				block.AddRange(macroFileId);
+			}
+
+			if (Strings.Len(macroFileName) > 0)
+			{
+				addMacroField(block, 0, textEncode(macroFileName));
+			}
+
+			if (macroSegmentCount > 0 | dryRun)
+			{
+				addMacroField(block, 1, toBase900(Conversions.ToString(dryRun ? 999 : macroSegmentCount)));
+			}
+
+			if (Strings.Len(macroTimeStamp) > 0)
+			{
+				addMacroField(block, 2, toBase900(macroTimeStamp));
+			}
+
+			if (Strings.Len(macroSender) > 0)
+			{
+				addMacroField(block, 3, textEncode(macroSender));
+			}
+
+			if (Strings.Len(macroAddressee) > 0)
+			{
+				addMacroField(block, 4, textEncode(macroAddressee));
+			}
+
+			if (macroFileSize > 0)
+			{
+				addMacroField(block, 5, toBase900(Conversions.ToString(macroFileSize)));
+			}
+
+			// 922 closes the last segment
+			if (macroLastSegment | macroSegment == macroSegmentCount - 1 | dryRun)
+			{
+				block.Add(922);
+			}
+
+			return block.ToArray();
+		}
+
+		// an optional field: 923, its designator, then its value's codewords
+		private void addMacroField(List<int> block, int designator, object codewords)
+		{
+			block.Add(923);
+			block.Add(designator);
+			block.AddRange((int[])codewords);
 		}
 	}
 }
