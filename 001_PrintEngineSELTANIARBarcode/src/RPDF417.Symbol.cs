@@ -408,7 +408,11 @@ namespace PrintEngine.SELTANIA.RBarcode
 			codewords = (int[])encoded;
 			// start, left indicator, data, right indicator: 17 modules each; stop: 18
 			symbolWidth = (17 * (columns + 4) + 1) * barWidth;
-			graphics.FillRectangle(new SolidBrush(backColor), 0, 0, symbolWidth + 2 * leftMargin, intNoOfRows * barHeight + 2 * topMargin);
+			using (SolidBrush background = new SolidBrush(backColor))
+			{
+				graphics.FillRectangle(background, 0, 0, symbolWidth + 2 * leftMargin, intNoOfRows * barHeight + 2 * topMargin);
+			}
+
 			for (row = 0; row <= intNoOfRows - 1; row++)
 			{
 				// row indicators per ISO/IEC 15438: rows, columns and error-correction level,
