@@ -364,9 +364,9 @@ namespace PrintEngine.SELTANIA.RBarcode
 			if (Strings.Len(inputPDFTextcode) > 0)
 			{
 				code = new byte[Strings.Len(inputPDFTextcode)];
-				for (col = 0; col <= code.Length - 1; col++)
+				for (int charIndex = 0; charIndex <= code.Length - 1; charIndex++)
 				{
-					code[col] = unchecked((byte)inputPDFTextcode[col]);
+					code[charIndex] = unchecked((byte)inputPDFTextcode[charIndex]);
 				}
 			}
 			else
