@@ -154,8 +154,6 @@ namespace PrintEngine.SELTANIA.RBarcode
 			PDFmode = tCompaction.PDF_BINARY;
 			VBMath.Randomize();
 			inputPDFTextcode = kCopyright;
-			// Overrides the binary mode set just above.
-			PDFmode = tCompaction.PDF_NUMERIC;
 		}
         #region "properties"
         [Description("Background color of the barcode")]

@@ -11,6 +11,14 @@ public class RPDF417Tests {
     }
 
     [Fact]
+    public void NewControlPaintsItsDefaultCode() {
+        RPDF417 control = new RPDF417();
+        Result result = SymbolReader.PaintAndRead(control);
+        Assert.NotNull(result);
+        Assert.Equal(control.PDFCode, result.Text);
+    }
+
+    [Fact]
     public void TextCompactionReadsBackWithEverySubmode() {
         string text = "PDF417 Text: upper, lower, 0123 #mixed; [punct] @ ~ {x} \"q\" 'a' |b| HeLLo\r\nEnd.";
         Result result = SymbolReader.PaintAndRead(SymbolReader.NewControl(text, RPDF417.tCompaction.PDF_TEXT));
