@@ -357,6 +357,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 			int leftIndicator;
 			int rightIndicator;
 			int symbolWidth;
+			int dataEnd;
 
 			paintedWidth = 0;
 			paintedHeight = 0;
@@ -381,22 +382,29 @@ namespace PrintEngine.SELTANIA.RBarcode
 
 			// one entry only: the encoders add no macro trailer
 			cw = new int[1];
+			dataEnd = code.Length;
 			if (macroSegment >= 0)
 			{
 				cw = macroControlBlock(graphics == null);
+				// a segment before the last one counted ends where prepareMacroPDF's dry run
+				// ended it, since its own control block is shorter than the one the dry run kept
+				if (macroSegment < macroSegmentCount - 1)
+				{
+					dataEnd = macroSegmentStart[macroSegment + 1];
+				}
 			}
 
 			if (PDFmode == tCompaction.PDF_TEXT)
 			{
-				encoded = pdfFile417Text(code, cw, code.Length, columns);
+				encoded = pdfFile417Text(code, cw, dataEnd, columns);
 			}
 			else if (PDFmode == tCompaction.PDF_NUMERIC)
 			{
-				encoded = pdfFile417Numeric(code, cw, code.Length, columns);
+				encoded = pdfFile417Numeric(code, cw, dataEnd, columns);
 			}
 			else
 			{
-				encoded = pdfFile417Binary(code, cw, code.Length, columns);
+				encoded = pdfFile417Binary(code, cw, dataEnd, columns);
 			}
 
 			// the encoders stop where the symbol is full; without Macro PDF417 the whole data must fit

@@ -215,7 +215,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 			// in characters.
 			if (Strings.Len(inputPDFTextcode) == 0)
 			{
-				DefaultMacroPDFSegmentCount = Information.UBound(codeBinary, 1) - Information.LBound(codeBinary, 1);
+				DefaultMacroPDFSegmentCount = Information.UBound(codeBinary, 1) - Information.LBound(codeBinary, 1) + 1;
 			}
 			else
 			{

@@ -6,9 +6,9 @@ using ZXing;
 using ZXing.PDF417;
 
 public class MacroPDFTests {
-    private static RPDF417 Prepare(RPDF417 control) {
-        control.PDFColumns = 6;
-        control.PDFMaxRows = 10;
+    private static RPDF417 Prepare(RPDF417 control, int columns = 6, int maxRows = 10) {
+        control.PDFColumns = columns;
+        control.PDFMaxRows = maxRows;
         control.PDFMacroFileId = new[] { 17, 451 };
         control.PDFMacroFileName = "report.txt";
         control.resetMacroPDF();
@@ -16,13 +16,14 @@ public class MacroPDFTests {
         return control;
     }
 
-    // Paints every segment in turn, checks its control block and joins the texts read back.
+    // Paints every segment in turn, checks that it holds data and its control block, and joins the texts read back.
     private static string PaintSegments(RPDF417 control) {
         StringBuilder joined = new StringBuilder();
         for (int segment = 0; segment < control.PDFMacroSegmentCount; segment++) {
             control.PDFMacroSegment = segment;
             Result result = SymbolReader.PaintAndRead(control);
             Assert.NotNull(result);
+            Assert.NotEmpty(result.Text);
             PDF417ResultMetadata macro = (PDF417ResultMetadata)result.ResultMetadata[ResultMetadataType.PDF417_EXTRA_METADATA];
             Assert.Equal(segment, macro.SegmentIndex);
             Assert.Equal("017451", macro.FileId);
@@ -49,6 +50,16 @@ public class MacroPDFTests {
         control.PDFCodeBinary = data;
         Prepare(control);
         Assert.True(control.PDFMacroSegmentCount > 1);
+        Assert.Equal(new string(data.Select(b => (char)b).ToArray()), PaintSegments(control));
+    }
+
+    [Fact]
+    public void BinaryDataCountsItsLastByte() {
+        // one byte a segment: the count must reach the 101st byte
+        byte[] data = Enumerable.Range(0, 101).Select(i => (byte)(i * 3)).ToArray();
+        RPDF417 control = SymbolReader.NewControl("", RPDF417.tCompaction.PDF_BINARY);
+        control.PDFCodeBinary = data;
+        Prepare(control, 4, 6);
         Assert.Equal(new string(data.Select(b => (char)b).ToArray()), PaintSegments(control));
     }
 
