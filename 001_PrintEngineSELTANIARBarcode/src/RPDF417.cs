@@ -645,7 +645,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 			string entry;
 			int val;
 			int subcnt;
-			string[] arr900 = new string[(1000 + 1)];
+			string[] arr900 = new string[(Strings.Len(s) * 2 + 1)];
 			int aCount;
 			aCount = 0;
 
@@ -947,7 +947,8 @@ namespace PrintEngine.SELTANIA.RBarcode
 				sec = 1;
 			}
 
-			maxCw = 928;
+			// the largest whole rows that keep within 90 rows and 928 codewords
+			maxCw = sec * Math.Min(90, 928 / sec);
 			dataCw = 928;
 			if (macroSegment > 0)
 			{
@@ -963,7 +964,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 
 			if (maxRows > 0)
 			{
-				maxCw = sec * maxRows;
+				maxCw = sec * Math.Min(maxRows, 928 / sec);
 			}
 
 			// Data room left once error correction and the macro trailer are reserved; a negative
@@ -1163,7 +1164,8 @@ namespace PrintEngine.SELTANIA.RBarcode
 				sec = 1;
 			}
 
-			maxCw = 928;
+			// the largest whole rows that keep within 90 rows and 928 codewords
+			maxCw = sec * Math.Min(90, 928 / sec);
 			if (maxRows > 90)
 			{
 				maxRows = 90;
@@ -1171,7 +1173,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 
 			if (maxRows > 0)
 			{
-				maxCw = sec * maxRows;
+				maxCw = sec * Math.Min(maxRows, 928 / sec);
 			}
 
 			// Estimated codewords: two header slots, 5 per full group of 6 bytes (as a fraction
@@ -1337,7 +1339,8 @@ namespace PrintEngine.SELTANIA.RBarcode
 				sec = 1;
 			}
 
-			maxCw = 928;
+			// the largest whole rows that keep within 90 rows and 928 codewords
+			maxCw = sec * Math.Min(90, 928 / sec);
 			dataCw = 928;
 			if (PDFMacroSegment > 0)
 			{
@@ -1351,7 +1354,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 
 			if (PDFMaxRows > 0)
 			{
-				maxCw = sec * PDFMaxRows;
+				maxCw = sec * Math.Min(PDFMaxRows, 928 / sec);
 			}
 
 			dataCw = maxCw - eC - macroLen;
@@ -1362,7 +1365,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 			}
 			else
 			{
-				accResult = new int[1000 + Len * 3 + 1];
+				accResult = new int[2 * 928 + Len * 3 + 1];
 				n = startPos;
 				nRow = 0;
 				ok = false;
@@ -1640,6 +1643,8 @@ namespace PrintEngine.SELTANIA.RBarcode
                     point2 = new PointF(paintedWidth + cntm, yposvalue + height2);
                     graphics.DrawLine(pen, point, point2);
                 }
+
+                pen.Dispose();
             }
 
             paintedWidth += width;

@@ -63,6 +63,17 @@ public class MacroPDFTests {
         Assert.Equal(new string(data.Select(b => (char)b).ToArray()), PaintSegments(control));
     }
 
+    [Theory]
+    [InlineData(RPDF417.tCompaction.PDF_TEXT)]
+    [InlineData(RPDF417.tCompaction.PDF_NUMERIC)]
+    [InlineData(RPDF417.tCompaction.PDF_BINARY)]
+    public void SegmentsWithoutMaxRowsFitTheSymbol(RPDF417.tCompaction mode) {
+        // ten columns and no row limit: each full segment must still stay within 90 rows
+        string digits = string.Concat(Enumerable.Range(0, 3000).Select(i => (char)('0' + i * 7 % 10)));
+        RPDF417 control = Prepare(SymbolReader.NewControl(digits, mode), 10, 0);
+        Assert.Equal(digits, PaintSegments(control));
+    }
+
     [Fact]
     public void OptionalFieldsAndTheLastSegmentMarkAreSet() {
         RPDF417 control = SymbolReader.NewControl("One segment only", RPDF417.tCompaction.PDF_TEXT);

@@ -77,6 +77,10 @@ public class RPDF417Tests {
         Assert.Equal(5 + 12 * 6, control.PaintedHeight);
         Assert.Equal(Color.Yellow.ToArgb(), bitmap.GetPixel(2, 2).ToArgb());
         Assert.Equal(Color.Navy.ToArgb(), bitmap.GetPixel(7, 5).ToArgb());
+        // a short text padded out to 20 columns by 30 rows
+        control.PDFColumns = 20;
+        control.PDFRows = 30;
+        Assert.Equal("Columns and rows", SymbolReader.PaintAndRead(control).Text);
     }
 
     [Fact]
