@@ -417,11 +417,11 @@ namespace TaxEngine {
         
         public partial class TP_DRow : global::System.Data.DataRow {
             
-            private TP_DDataTable c72ba833c4cf400ff2bb2524845c68a0d;
+            private TP_DDataTable tableTP_D;
             
             internal TP_DRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.c72ba833c4cf400ff2bb2524845c68a0d = ((TP_DDataTable)(this.Table));
+                this.tableTP_D = ((TP_DDataTable)(this.Table));
             }
         }
     }

@@ -275,12 +275,9 @@ namespace TaxEngine {
             
             private TP_KDataTable tableTP_K;
             
-            private TP_KDataTable cfaf6c03aec4a5e866482b8e2081e42cc;
-            
             internal TP_KRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTP_K = ((TP_KDataTable)(this.Table));
-                this.cfaf6c03aec4a5e866482b8e2081e42cc = this.tableTP_K;
             }
         }
     }
