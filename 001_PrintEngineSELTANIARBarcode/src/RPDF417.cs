@@ -207,24 +207,24 @@ namespace PrintEngine.SELTANIA.RBarcode
 		{
             int I = 0;
             Graphics graphics = null;
-            int DefaultMacroPDFSegmentCount;
+            int dataLength;
 
 			// dummy paint segments
-            DefaultMacroPDFSegmentCount = 0;
+            dataLength = 0;
 			// Segment length is measured in bytes for binary input when no text is set, otherwise
 			// in characters.
 			if (Strings.Len(inputPDFTextcode) == 0)
 			{
-				DefaultMacroPDFSegmentCount = Information.UBound(codeBinary, 1) - Information.LBound(codeBinary, 1) + 1;
+				dataLength = Information.UBound(codeBinary, 1) - Information.LBound(codeBinary, 1) + 1;
 			}
 			else
 			{
-				DefaultMacroPDFSegmentCount = Strings.Len(inputPDFTextcode);
+				dataLength = Strings.Len(inputPDFTextcode);
 			}
 
             // Each dry run paints segment I, which records the start of segment I+1; the loop
             // stops once a start reaches the end of data or after 999 segments.
-            for (; macroSegmentStart[I] < DefaultMacroPDFSegmentCount & I < 1000 - 1; I++)
+            for (; macroSegmentStart[I] < dataLength & I < 1000 - 1; I++)
             {
                 macroSegmentCount = 0;
                 macroSegment = I;
@@ -799,7 +799,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 			accSum = new int[(k + 1)];
 			int cntCorrection, subcnt;
 			int offset, idx, correct, tempCorrect;
-            const int DefaultCorrectValue = 929;
+            const int Modulus = 929;
 
             var loopTo = k - 1;
             for (cntCorrection = 0; cntCorrection <= loopTo; cntCorrection++)
@@ -809,18 +809,18 @@ namespace PrintEngine.SELTANIA.RBarcode
 			for (cntCorrection = 0; cntCorrection <= loopTo1; cntCorrection++)
 			{
 				// for all data codewords
-				correct = (cw[cntCorrection] + accSum[k - 1]) % DefaultCorrectValue;
+				correct = (cw[cntCorrection] + accSum[k - 1]) % Modulus;
 				for (idx = k - 1; idx >= 1; idx += -1)
 				{
-					tempCorrect = Conversions.ToInteger(correct * Conversions.ToDouble(ecCoefficients[idx]) % DefaultCorrectValue);
+					tempCorrect = Conversions.ToInteger(correct * Conversions.ToDouble(ecCoefficients[idx]) % Modulus);
 					// Subtracting from 929 gives the additive inverse mod 929 without a negative
 					// remainder.
-					offset = DefaultCorrectValue - tempCorrect;
-					accSum[idx] = (accSum[idx - 1] + offset) % DefaultCorrectValue;
+					offset = Modulus - tempCorrect;
+					accSum[idx] = (accSum[idx - 1] + offset) % Modulus;
 				}
-				tempCorrect = Conversions.ToInteger(correct * Conversions.ToDouble(ecCoefficients[0]) % DefaultCorrectValue);
-				offset = DefaultCorrectValue - tempCorrect;
-				accSum[0] = offset % DefaultCorrectValue;
+				tempCorrect = Conversions.ToInteger(correct * Conversions.ToDouble(ecCoefficients[0]) % Modulus);
+				offset = Modulus - tempCorrect;
+				accSum[0] = offset % Modulus;
 			}
 			for (subcnt = k - 1; subcnt >= 0; subcnt += -1)
 			{
@@ -828,7 +828,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 				// 0, since 929 - 0 would leave the range.
 				if (accSum[subcnt] != 0)
 				{
-					accSum[subcnt] = DefaultCorrectValue - accSum[subcnt];
+					accSum[subcnt] = Modulus - accSum[subcnt];
 				}
 			}
 			// and append to result
@@ -844,35 +844,28 @@ namespace PrintEngine.SELTANIA.RBarcode
 		/// </summary>
 		private string cwBitList(long i)
 		{
-            const long DefaultSize = 1;
-            const int DefaultSymbolValue = 0;
-            const long DefaultNegValue = -1;
-            const int DefaultnumeralString = 0;
-            const long DefaultZerroValue = 0;
-            const int DefaultLoopValue = 16;
-            const long DefaultMultiplierValue = 2;
             int cnt;
             long ret;
-            long bitmask = DefaultSize;
-            int cntbit = DefaultSymbolValue;
-            long v = DefaultNegValue;
+            long bitmask = 1;
+            int cntbit = 0;
+            long v = -1;
             string retval = "";
-			cnt = DefaultnumeralString;
+			cnt = 0;
 			do
 			{
-				if (v == DefaultNegValue)
+				if (v == -1)
 				{
 					v = i & bitmask;
-					if (v > DefaultZerroValue)
+					if (v > 0)
 					{
-						v = DefaultSize;
+						v = 1;
 					}
 				}
 
                 ret = i & bitmask;
-                if (ret > DefaultZerroValue)
+                if (ret > 0)
                 {
-                    ret = DefaultSize;
+                    ret = 1;
                 }
 
                 if (v == ret)
@@ -883,15 +876,15 @@ namespace PrintEngine.SELTANIA.RBarcode
 				{
 					retval = Conversions.ToString(cntbit) + retval;
 					v = i & bitmask;
-					if (v > DefaultZerroValue)
+					if (v > 0)
 					{
-						v = DefaultSize;
+						v = 1;
 					}
-					cntbit = (int)DefaultSize;
+					cntbit = 1;
 				}
-				bitmask *= DefaultMultiplierValue;
-				cnt += (int)DefaultSize;
-            } while (cnt <= DefaultLoopValue);
+				bitmask *= 2;
+				cnt += 1;
+            } while (cnt <= 16);
 			retval = Conversions.ToString(cntbit) + retval;
 
 			return retval;
