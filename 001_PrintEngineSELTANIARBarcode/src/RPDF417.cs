@@ -550,7 +550,6 @@ namespace PrintEngine.SELTANIA.RBarcode
 			double rem2;
 			double rem3;
 			double rem4;
-			object toBase900Ret;
 			int[] retArr;
 			int[] arr90;
 			int aPos = 0;
@@ -634,9 +633,8 @@ namespace PrintEngine.SELTANIA.RBarcode
             var loopTo = aPos;
             for (cnt = 1; cnt <= loopTo; cnt++)
                 retArr[cnt - 1] = arr90[aPos - cnt];
-            toBase900Ret = retArr;
 
-			return toBase900Ret;
+			return retArr;
 		}
 
 		public object textEncode(string s)
@@ -765,10 +763,7 @@ namespace PrintEngine.SELTANIA.RBarcode
 
 			}
 
-			object textEncodeRet;
-			textEncodeRet = ret;
-
-			return textEncodeRet;
+			return ret;
 		}
 
 		/******************* Paint *************************************/
@@ -897,20 +892,16 @@ namespace PrintEngine.SELTANIA.RBarcode
 		private object textfind(string[] table, int count, string value)
 		{
 			int cnt;
-			object FuncRet;
 			var loopTo = count - 1;
 			for (cnt = 0; cnt <= loopTo; cnt++)
 			{
 				if (Operators.CompareString(table[cnt * 2], value, false) == 0)
 				{
-					FuncRet = cnt;
-					return FuncRet;
+					return cnt;
 				}
 			}
 
-			FuncRet = -1;
-
-			return FuncRet;
+			return -1;
 		}
 
 		private object pdfFile417Numeric(byte[] Code, int[] cw, int Len, int sec)
